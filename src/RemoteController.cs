@@ -18,8 +18,19 @@ namespace ToolmonitorRemoteControlExample
             // For tool "Abc" this gives "LORREVEX.ABC.AbcComServerInterface". ToUpper uses the
             // current culture.
             string progID = "LORREVEX." + tool.ToUpper() + "." + tool + "ComServerInterface";
-            // Returns null rather than throwing when the ProgID is not registered.
-            Type type = Type.GetTypeFromProgID(progID);
+            // Returns null rather than throwing when the ProgID is not registered. Mono has no COM
+            // and throws NotImplementedException instead; there the class of that full name inside
+            // the program stands in, and null still means there is none.
+            Type type;
+
+            try
+            {
+                type = Type.GetTypeFromProgID(progID);
+            }
+            catch (NotImplementedException)
+            {
+                type = Type.GetType(progID);
+            }
 
             if (type != null)
             {
