@@ -44,35 +44,44 @@ namespace ToolmonitorRemoteControlExample
                 bool isControlled = false;
                 string supervisorIpAddress = string.Empty;
 
-                // InitEx takes fifteen positional arguments, and reordering them changes what the
-                // server receives.
-                InvokeMethod(
-                    server,
-                    "InitEx",
-                    false,
-                    true,
-                    withLorrevex,
-                    isRemoteControlled,
-                    hideOnStartup,
-                    isShortCut,
-                    setup,
-                    instance,
-                    removeShortCutOnExit,
-                    isSilent,
-                    false,
-                    isControlled,
-                    supervisorIpAddress,
-                    string.Empty,
-                    string.Empty
-                    );
-
-                // For tool "Abc" the property is "AbcInterface". On a null result, server stays
-                // assigned, so CloseToolmonitor can still close it.
-                serverInterface = GetProperty(server, tool + "Interface");
-
-                if (serverInterface == null)
+                // The form keeps Close disabled after a failed open, so a server that was created
+                // is closed here rather than left running until the next open overwrites it.
+                try
                 {
-                    throw new Exception("Can't create toolmonitor: " + tool);
+                    // InitEx takes fifteen positional arguments, and reordering them changes what the
+                    // server receives.
+                    InvokeMethod(
+                        server,
+                        "InitEx",
+                        false,
+                        true,
+                        withLorrevex,
+                        isRemoteControlled,
+                        hideOnStartup,
+                        isShortCut,
+                        setup,
+                        instance,
+                        removeShortCutOnExit,
+                        isSilent,
+                        false,
+                        isControlled,
+                        supervisorIpAddress,
+                        string.Empty,
+                        string.Empty
+                        );
+
+                    // For tool "Abc" the property is "AbcInterface".
+                    serverInterface = GetProperty(server, tool + "Interface");
+
+                    if (serverInterface == null)
+                    {
+                        throw new Exception("Can't create toolmonitor: " + tool);
+                    }
+                }
+                catch
+                {
+                    CloseToolmonitor();
+                    throw;
                 }
             }
             else
