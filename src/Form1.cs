@@ -22,14 +22,9 @@ namespace ToolmonitorRemoteControlExample
         /// </summary>
         private void openMonitor_Click(object sender, EventArgs e)
         {
-            string toolmonitorName;
-            bool hidden;
-
             try
             {
-                toolmonitorName = toolmonitorNameTextBox.Text;
-                hidden = hiddenCheckBox.Checked;
-                remoteController.OpenToolmonitor(toolmonitorName, instanzTextBox.Text, setupTextBox.Text, hidden);
+                remoteController.OpenToolmonitor(toolmonitorNameTextBox.Text, instanzTextBox.Text, setupTextBox.Text, hiddenCheckBox.Checked);
 
                 instanzTextBox.Enabled = false;
 
