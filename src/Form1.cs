@@ -133,18 +133,18 @@ namespace ToolmonitorRemoteControlExample
         {
             try
             {
-                var users = dataTextBox.Text;
+                var data = dataTextBox.Text;
 
                 // Input is ';'-separated, so "1.5;2" gives {1.5, 2}. Every part must parse as a
                 // double in the current culture. An empty part, from empty text or a trailing ';',
                 // throws, and nothing is sent.
-                var rows = users.Split(';');
+                var parts = data.Split(';');
 
-                var array = new double[rows.Length];
+                var array = new double[parts.Length];
 
-                for (var i = 0; i < rows.Length; i++)
+                for (var i = 0; i < parts.Length; i++)
                 {
-                    array[i] = Convert.ToDouble(rows[i]);
+                    array[i] = Convert.ToDouble(parts[i]);
                 }
 
                 var command = commandTextBox.Text;
@@ -187,11 +187,11 @@ namespace ToolmonitorRemoteControlExample
         {
             try
             {
-                var users = dataTextBox.Text;
+                var data = dataTextBox.Text;
 
                 // Empty parts are kept: "a;;b" sends {"a", "", "b"}, and empty text sends one
                 // empty string.
-                var array = users.Split(';');
+                var array = data.Split(';');
 
                 var command = commandTextBox.Text;
 
